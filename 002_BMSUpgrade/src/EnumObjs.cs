@@ -1,0 +1,66 @@
+namespace BMS_Upgrade
+{
+    public class EnumObjs
+    {
+        public EnumObjs()
+        {
+
+        }
+
+        /// <summary>
+        /// Every enum here starts with None, so a default-initialized field reads as None rather
+        /// than a real state.
+        /// </summary>
+        public enum RequestStatus
+        {
+            None,
+            Requesting,
+            Success,
+            Error
+        }
+
+        public enum RequestType
+        {
+            None,
+            G_askMain,
+            G_askMain_success
+        }
+        /// <summary>
+        /// Exit and Success are separate values, so a run that stopped can be told apart from one
+        /// that finished.
+        /// </summary>
+        public enum RuningType
+        {
+            None,
+            Exit,
+            Runing,
+            Success
+        }
+
+        public enum UserType
+        {
+            None,
+            /// <summary>
+            /// 普通用户
+            /// </summary>
+            Custom,
+            /// <summary>
+            /// 超级管理员
+            /// </summary>
+            Superadmin,
+        }
+
+        /// <summary>
+        /// Letter values are used as they stand.
+        /// </summary>
+        public enum UpdateType
+        {
+            None,
+            M,
+            G,
+            P,
+            R,
+            K,
+        }
+    }
+}
