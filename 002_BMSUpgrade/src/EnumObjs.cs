@@ -1,5 +1,9 @@
 namespace BMS_Upgrade
 {
+    /// <summary>
+    /// Holds the state enums shared by the upgrade tool; every enum starts with None, which is its
+    /// default value.
+    /// </summary>
     public class EnumObjs
     {
         public EnumObjs()
@@ -26,6 +30,7 @@ namespace BMS_Upgrade
             G_askMain_success
         }
         /// <summary>
+        /// Describes whether an upgrade is still going, ended normally or was stopped.
         /// Exit and Success are separate values, so a run that stopped can be told apart from one
         /// that finished.
         /// </summary>
